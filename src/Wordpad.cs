@@ -132,7 +132,7 @@ namespace WordPad
 			// Paste starts enabled or disabled to match whatever is already on the clipboard at
 			// startup.
 			System.Windows.Forms.IDataObject iData = Clipboard.GetDataObject();
-			if (iData.GetDataPresent(DataFormats.Text))
+			if (iData?.GetDataPresent(DataFormats.Text) == true)
 			{
 				btnPaste.Enabled = true;
 				toolPaste.Enabled = true;
@@ -606,7 +606,7 @@ namespace WordPad
 			// Paste is enabled only when the clipboard holds text. This is rechecked on every
 			// selection change because other programs can change the clipboard.
 			System.Windows.Forms.IDataObject iData = Clipboard.GetDataObject();
-			if (iData.GetDataPresent(DataFormats.Text)){
+			if (iData?.GetDataPresent(DataFormats.Text) == true){
 				btnPaste.Enabled = true;
 				toolPaste.Enabled = true;
 			}
