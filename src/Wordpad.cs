@@ -162,6 +162,7 @@ namespace WordPad
 							StatusText = "New document created";
 							filename = "Document";
 						}
+						else return;
 					}
 					else {	
 						address = saveFileDialog1.FileName;
@@ -182,6 +183,7 @@ namespace WordPad
 					StatusText = "New document created";
 					filename = "Document";
 					break;
+				case DialogResult.Cancel: return;
 			}
 			else {
 				richtxt.Clear();
