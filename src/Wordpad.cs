@@ -202,6 +202,16 @@ namespace WordPad
 		
 		private void toolOpen_Click(object sender, System.EventArgs e)
 		{
+			if (flagsave == 1)
+				switch (MessageBox.Show("Save changes to Document?", "WordPad",MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation,MessageBoxDefaultButton.Button1))
+			{
+				// A save that is cancelled leaves flagsave at 1, and then nothing is opened.
+				case DialogResult.Yes: toolSave_Click(sender, e);
+					if (flagsave == 1)
+						return;
+					break;
+				case DialogResult.Cancel: return;
+			}
 			if (openFileDialog1.ShowDialog() == DialogResult.OK)
 			{
 				richtxt.LoadFile(openFileDialog1.FileName);

@@ -71,7 +71,12 @@ namespace WordPad.Tests
 			File.WriteAllText(path, @"{\rtf1\ansi {\b opened} text}");
 			using (var editor = new Editor())
 			{
-				Assert.Single(editor.Click("btnOpen", Editor.Choose(path)));
+				// Unsaved changes are offered for saving first, as New does.
+				editor.Document.AppendText("unsaved");
+				Assert.Equal(new[] { "WordPad" }, editor.Click("btnOpen", Editor.Press("Cancel")));
+				Assert.Equal(2, editor.Click("toolOpen", Editor.Press("Yes"), Editor.Press("Cancel")).Count);
+				Assert.Equal("unsaved", editor.Document.Text);
+				Assert.Equal(2, editor.Click("btnOpen", Editor.Press("No"), Editor.Choose(path)).Count);
 				Assert.Equal("opened text", editor.Document.Text);
 				Assert.EndsWith("report - WordPad", editor.form.Text);
 				Assert.Equal("An existing document opened", editor.form.StatusText);
