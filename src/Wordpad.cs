@@ -217,9 +217,9 @@ namespace WordPad
 				richtxt.LoadFile(openFileDialog1.FileName);
 				address = openFileDialog1.FileName;
 				string addressx = address;
-				// The title name is the text before the first dot, cut after the last backslash.
+				// The title name is the path without its extension, cut after the last backslash.
 				// For example, "C:\Docs\report.rtf" becomes "C:\Docs\report" and then "report".
-				addressx = addressx.Split('.')[0];
+				addressx = Path.ChangeExtension(addressx, null);
 				string[] namex = addressx.Split('\\');
 				addressx = namex[addressx.Split('\\').Length -1];
 				filename = addressx;
@@ -240,7 +240,7 @@ namespace WordPad
 				return;
 			address = saveFileDialog1.FileName;
 			string addressx = address;
-			addressx = addressx.Split('.')[0];
+			addressx = Path.ChangeExtension(addressx, null);
 			string[] namex = addressx.Split('\\');
 			addressx = namex[addressx.Split('\\').Length -1];
 			filename = addressx;
@@ -259,7 +259,7 @@ namespace WordPad
 				return;
 			address = saveFileDialog1.FileName;
 			string addressx = address;
-			addressx = addressx.Split('.')[0];
+			addressx = Path.ChangeExtension(addressx, null);
 			string[] namex = addressx.Split('\\');
 			addressx = namex[addressx.Split('\\').Length -1];
 			filename = addressx;
