@@ -527,6 +527,7 @@ namespace WordPad
 			abc.ShowDialog();
 			// AppendText adds the text at the end of the document, not at the caret.
 			richtxt.AppendText(abc.insert);
+			abc.Dispose();
 			
 		}
 		
