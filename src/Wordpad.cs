@@ -677,8 +677,9 @@ namespace WordPad
 				// The picture is inserted through the clipboard, so whatever the user had copied
 				// is replaced by the bitmap.
 				System.Drawing.Bitmap newBitmap = new System.Drawing.Bitmap(openFileDialog2.FileName);
-				System.Windows.Forms.Clipboard.SetDataObject(newBitmap);
+				System.Windows.Forms.Clipboard.SetDataObject(newBitmap, true);
 				richtxt.Paste();
+				newBitmap.Dispose();
 			}
 		}
 		
