@@ -414,25 +414,25 @@ namespace WordPad
 				// The new font is built from the combo box name and size plus the three flags. Any
 				// other font already on the selection is replaced by that combination.
 				if (flagBold ==1 && flagItalic == 1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Bold|FontStyle.Italic|FontStyle.Underline);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Bold|FontStyle.Italic|FontStyle.Underline);
 				else if (flagBold ==1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Bold|FontStyle.Underline);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Bold|FontStyle.Underline);
 				else if (flagItalic == 1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Italic|FontStyle.Underline);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Italic|FontStyle.Underline);
 				else
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Underline);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Underline);
 			}
 			else{
 				flagUndeline = 0;
 				btnUnderline.BackColor = Control.DefaultBackColor;
 				if (flagBold ==1 && flagItalic == 1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Bold|FontStyle.Italic);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Bold|FontStyle.Italic);
 				else if (flagBold ==1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Bold);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Bold);
 				else if (flagItalic == 1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Italic);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Italic);
 				else
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize);
+					richtxt.SelectionFont = new Font(fontname, fontsize);
 			}
 		}
 		
@@ -444,25 +444,25 @@ namespace WordPad
 				flagItalic = 1;
 				btnItlic.BackColor = Color.LightBlue;
 				if (flagBold ==1 && flagUndeline == 1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Bold|FontStyle.Italic|FontStyle.Underline);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Bold|FontStyle.Italic|FontStyle.Underline);
 				else if (flagBold ==1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Bold|FontStyle.Italic);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Bold|FontStyle.Italic);
 				else if (flagUndeline == 1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Italic|FontStyle.Underline);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Italic|FontStyle.Underline);
 				else
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Italic);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Italic);
 			}
 			else{
 				flagItalic = 0;
 				btnItlic.BackColor = Control.DefaultBackColor;
 				if (flagBold ==1 && flagUndeline == 1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Bold|FontStyle.Underline);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Bold|FontStyle.Underline);
 				else if (flagBold ==1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Bold);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Bold);
 				else if (flagUndeline == 1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Underline);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Underline);
 				else
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize);
+					richtxt.SelectionFont = new Font(fontname, fontsize);
 			}
 		}
 		private void btnBold_Click(object sender, System.EventArgs e)
@@ -473,25 +473,25 @@ namespace WordPad
 				flagBold = 1;
 				btnBold.BackColor = Color.LightBlue;
 				if (flagUndeline == 1 && flagItalic == 1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Bold|FontStyle.Italic|FontStyle.Underline);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Bold|FontStyle.Italic|FontStyle.Underline);
 				else if (flagUndeline == 1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Bold|FontStyle.Underline);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Bold|FontStyle.Underline);
 				else if (flagItalic == 1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Bold|FontStyle.Italic);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Bold|FontStyle.Italic);
 				else
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Bold) ;
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Bold) ;
 			}
 			else{
 				flagBold = 0;
 				btnBold.BackColor = Control.DefaultBackColor;
 				if (flagUndeline == 1 && flagItalic == 1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Italic|FontStyle.Underline);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Italic|FontStyle.Underline);
 				else if (flagUndeline == 1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Underline);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Underline);
 				else if (flagItalic == 1)
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize, FontStyle.Italic);
+					richtxt.SelectionFont = new Font(fontname, fontsize, FontStyle.Italic);
 				else
-					richtxt.SelectionFont = new Font((String)fontname, (float)fontsize);
+					richtxt.SelectionFont = new Font(fontname, fontsize);
 			}
 		}
 		
