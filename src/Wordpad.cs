@@ -216,13 +216,10 @@ namespace WordPad
 			{
 				richtxt.LoadFile(openFileDialog1.FileName);
 				address = openFileDialog1.FileName;
-				string addressx = address;
 				// The title name is the path without its extension, cut after the last backslash.
 				// For example, "C:\Docs\report.rtf" becomes "C:\Docs\report" and then "report".
-				addressx = Path.ChangeExtension(addressx, null);
-				string[] namex = addressx.Split('\\');
-				addressx = namex[addressx.Split('\\').Length -1];
-				filename = addressx;
+				string[] namex = Path.ChangeExtension(address, null).Split('\\');
+				filename = namex[namex.Length -1];
 				this.Text = filename + " - WordPad";
 				StatusText = "An existing document opened";
 				// LoadFile replaces the text and so raises TextChanged, which sets flagsave to 1.
@@ -239,11 +236,8 @@ namespace WordPad
 			if (saveFileDialog1.ShowDialog() != DialogResult.OK)
 				return;
 			address = saveFileDialog1.FileName;
-			string addressx = address;
-			addressx = Path.ChangeExtension(addressx, null);
-			string[] namex = addressx.Split('\\');
-			addressx = namex[addressx.Split('\\').Length -1];
-			filename = addressx;
+			string[] namex = Path.ChangeExtension(address, null).Split('\\');
+			filename = namex[namex.Length -1];
 			this.Text = filename + " - WordPad";
 			richtxt.SaveFile(address);
 			StatusText = "document saved";
@@ -258,11 +252,8 @@ namespace WordPad
 			if (filename == "Document" && saveFileDialog1.ShowDialog() != DialogResult.OK)
 				return;
 			address = saveFileDialog1.FileName;
-			string addressx = address;
-			addressx = Path.ChangeExtension(addressx, null);
-			string[] namex = addressx.Split('\\');
-			addressx = namex[addressx.Split('\\').Length -1];
-			filename = addressx;
+			string[] namex = Path.ChangeExtension(address, null).Split('\\');
+			filename = namex[namex.Length -1];
 			this.Text = filename + " - WordPad";
 			richtxt.SaveFile(address);
 			StatusText = "document saved";
