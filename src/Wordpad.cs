@@ -218,8 +218,8 @@ namespace WordPad
 				address = openFileDialog1.FileName;
 				// The title name is the path without its extension, cut after the last backslash.
 				// For example, "C:\Docs\report.rtf" becomes "C:\Docs\report" and then "report".
-				string[] namex = Path.ChangeExtension(address, null).Split('\\');
-				filename = namex[namex.Length -1];
+				string[] pathParts = Path.ChangeExtension(address, null).Split('\\');
+				filename = pathParts[pathParts.Length -1];
 				this.Text = filename + " - WordPad";
 				StatusText = "An existing document opened";
 				// LoadFile replaces the text and so raises TextChanged, which sets flagsave to 1.
@@ -236,8 +236,8 @@ namespace WordPad
 			if (saveFileDialog1.ShowDialog() != DialogResult.OK)
 				return;
 			address = saveFileDialog1.FileName;
-			string[] namex = Path.ChangeExtension(address, null).Split('\\');
-			filename = namex[namex.Length -1];
+			string[] pathParts = Path.ChangeExtension(address, null).Split('\\');
+			filename = pathParts[pathParts.Length -1];
 			this.Text = filename + " - WordPad";
 			richtxt.SaveFile(address);
 			StatusText = "document saved";
@@ -252,8 +252,8 @@ namespace WordPad
 			if (filename == "Document" && saveFileDialog1.ShowDialog() != DialogResult.OK)
 				return;
 			address = saveFileDialog1.FileName;
-			string[] namex = Path.ChangeExtension(address, null).Split('\\');
-			filename = namex[namex.Length -1];
+			string[] pathParts = Path.ChangeExtension(address, null).Split('\\');
+			filename = pathParts[pathParts.Length -1];
 			this.Text = filename + " - WordPad";
 			richtxt.SaveFile(address);
 			StatusText = "document saved";
