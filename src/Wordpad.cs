@@ -514,11 +514,11 @@ namespace WordPad
 		
 		private void btnTime_Click(object sender, System.EventArgs e)
 		{
-			Date abc = new Date();
-			abc.ShowDialog();
+			Date dateDialog = new Date();
+			dateDialog.ShowDialog();
 			// AppendText adds the text at the end of the document, not at the caret.
-			richtxt.AppendText(abc.insert);
-			abc.Dispose();
+			richtxt.AppendText(dateDialog.insert);
+			dateDialog.Dispose();
 			
 		}
 		
