@@ -783,7 +783,7 @@ namespace WordPad
 		{
 			 
 			 
-			System.ComponentModel.ComponentResourceManager Resources = new System.ComponentModel.ComponentResourceManager(typeof(Wordpad));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Wordpad));
 			this.menuBar = new System.Windows.Forms.MenuStrip();
 			this.toolMenuFile = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolNew = new System.Windows.Forms.ToolStripMenuItem();
@@ -1182,7 +1182,7 @@ namespace WordPad
 			// btnNew
 			// 
 			this.btnNew.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.btnNew.Image = ((System.Drawing.Image)(Resources.GetObject("btnNew.Image")));
+			this.btnNew.Image = ((System.Drawing.Image)(resources.GetObject("btnNew.Image")));
 			this.btnNew.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnNew.Name = "btnNew";
 			this.btnNew.Size = new System.Drawing.Size(23, 22);
@@ -1192,7 +1192,7 @@ namespace WordPad
 			// btnOpen
 			// 
 			this.btnOpen.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.btnOpen.Image = ((System.Drawing.Image)(Resources.GetObject("btnOpen.Image")));
+			this.btnOpen.Image = ((System.Drawing.Image)(resources.GetObject("btnOpen.Image")));
 			this.btnOpen.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnOpen.Name = "btnOpen";
 			this.btnOpen.Size = new System.Drawing.Size(23, 22);
@@ -1202,7 +1202,7 @@ namespace WordPad
 			// btnSave
 			// 
 			this.btnSave.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.btnSave.Image = ((System.Drawing.Image)(Resources.GetObject("btnSave.Image")));
+			this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
 			this.btnSave.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnSave.Name = "btnSave";
 			this.btnSave.Size = new System.Drawing.Size(23, 22);
@@ -1219,7 +1219,7 @@ namespace WordPad
 			// 
 			this.btnCut.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			this.btnCut.Enabled = false;
-			this.btnCut.Image = ((System.Drawing.Image)(Resources.GetObject("btnCut.Image")));
+			this.btnCut.Image = ((System.Drawing.Image)(resources.GetObject("btnCut.Image")));
 			this.btnCut.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnCut.Name = "btnCut";
 			this.btnCut.Size = new System.Drawing.Size(23, 22);
@@ -1230,7 +1230,7 @@ namespace WordPad
 			// 
 			this.btnCopy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			this.btnCopy.Enabled = false;
-			this.btnCopy.Image = ((System.Drawing.Image)(Resources.GetObject("btnCopy.Image")));
+			this.btnCopy.Image = ((System.Drawing.Image)(resources.GetObject("btnCopy.Image")));
 			this.btnCopy.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnCopy.Name = "btnCopy";
 			this.btnCopy.Size = new System.Drawing.Size(23, 22);
@@ -1241,7 +1241,7 @@ namespace WordPad
 			// 
 			this.btnPaste.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			this.btnPaste.Enabled = false;
-			this.btnPaste.Image = ((System.Drawing.Image)(Resources.GetObject("btnPaste.Image")));
+			this.btnPaste.Image = ((System.Drawing.Image)(resources.GetObject("btnPaste.Image")));
 			this.btnPaste.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnPaste.Name = "btnPaste";
 			this.btnPaste.Size = new System.Drawing.Size(23, 22);
@@ -1252,7 +1252,7 @@ namespace WordPad
 			// 
 			this.btnUndo.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			this.btnUndo.Enabled = false;
-			this.btnUndo.Image = ((System.Drawing.Image)(Resources.GetObject("btnUndo.Image")));
+			this.btnUndo.Image = ((System.Drawing.Image)(resources.GetObject("btnUndo.Image")));
 			this.btnUndo.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnUndo.Name = "btnUndo";
 			this.btnUndo.Size = new System.Drawing.Size(23, 22);
@@ -1267,7 +1267,7 @@ namespace WordPad
 			// btnTime
 			// 
 			this.btnTime.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.btnTime.Image = ((System.Drawing.Image)(Resources.GetObject("btnTime.Image")));
+			this.btnTime.Image = ((System.Drawing.Image)(resources.GetObject("btnTime.Image")));
 			this.btnTime.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnTime.Name = "btnTime";
 			this.btnTime.Size = new System.Drawing.Size(23, 22);
@@ -1277,7 +1277,7 @@ namespace WordPad
 			// btnAbout
 			// 
 			this.btnAbout.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.btnAbout.Image = ((System.Drawing.Image)(Resources.GetObject("btnAbout.Image")));
+			this.btnAbout.Image = ((System.Drawing.Image)(resources.GetObject("btnAbout.Image")));
 			this.btnAbout.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnAbout.Name = "btnAbout";
 			this.btnAbout.Size = new System.Drawing.Size(23, 22);
@@ -1367,7 +1367,7 @@ namespace WordPad
 			// 
 			this.btnBold.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
 			this.btnBold.Font = new System.Drawing.Font("Modern No. 20", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.btnBold.Image = ((System.Drawing.Image)(Resources.GetObject("btnBold.Image")));
+			this.btnBold.Image = ((System.Drawing.Image)(resources.GetObject("btnBold.Image")));
 			this.btnBold.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnBold.Name = "btnBold";
 			this.btnBold.Size = new System.Drawing.Size(24, 22);
@@ -1379,7 +1379,7 @@ namespace WordPad
 			// 
 			this.btnItlic.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
 			this.btnItlic.Font = new System.Drawing.Font("Modern No. 20", 12F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.btnItlic.Image = ((System.Drawing.Image)(Resources.GetObject("btnItlic.Image")));
+			this.btnItlic.Image = ((System.Drawing.Image)(resources.GetObject("btnItlic.Image")));
 			this.btnItlic.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnItlic.Name = "btnItlic";
 			this.btnItlic.Size = new System.Drawing.Size(23, 22);
@@ -1391,7 +1391,7 @@ namespace WordPad
 			// 
 			this.btnUnderline.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
 			this.btnUnderline.Font = new System.Drawing.Font("Modern No. 20", 12F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.btnUnderline.Image = ((System.Drawing.Image)(Resources.GetObject("btnUnderline.Image")));
+			this.btnUnderline.Image = ((System.Drawing.Image)(resources.GetObject("btnUnderline.Image")));
 			this.btnUnderline.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnUnderline.Name = "btnUnderline";
 			this.btnUnderline.Size = new System.Drawing.Size(24, 22);
@@ -1403,7 +1403,7 @@ namespace WordPad
 			// 
 			this.btnColor.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			this.btnColor.ForeColor = System.Drawing.Color.CornflowerBlue;
-			this.btnColor.Image = ((System.Drawing.Image)(Resources.GetObject("btnColor.Image")));
+			this.btnColor.Image = ((System.Drawing.Image)(resources.GetObject("btnColor.Image")));
 			this.btnColor.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnColor.Name = "btnColor";
 			this.btnColor.Size = new System.Drawing.Size(23, 22);
@@ -1413,7 +1413,7 @@ namespace WordPad
 			// btnAlignLeft
 			// 
 			this.btnAlignLeft.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.btnAlignLeft.Image = ((System.Drawing.Image)(Resources.GetObject("btnAlignLeft.Image")));
+			this.btnAlignLeft.Image = ((System.Drawing.Image)(resources.GetObject("btnAlignLeft.Image")));
 			this.btnAlignLeft.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnAlignLeft.Name = "btnAlignLeft";
 			this.btnAlignLeft.Size = new System.Drawing.Size(23, 22);
@@ -1423,7 +1423,7 @@ namespace WordPad
 			// btnCenter
 			// 
 			this.btnCenter.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.btnCenter.Image = ((System.Drawing.Image)(Resources.GetObject("btnCenter.Image")));
+			this.btnCenter.Image = ((System.Drawing.Image)(resources.GetObject("btnCenter.Image")));
 			this.btnCenter.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnCenter.Name = "btnCenter";
 			this.btnCenter.Size = new System.Drawing.Size(23, 22);
@@ -1433,7 +1433,7 @@ namespace WordPad
 			// btnAlignRight
 			// 
 			this.btnAlignRight.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.btnAlignRight.Image = ((System.Drawing.Image)(Resources.GetObject("btnAlignRight.Image")));
+			this.btnAlignRight.Image = ((System.Drawing.Image)(resources.GetObject("btnAlignRight.Image")));
 			this.btnAlignRight.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnAlignRight.Name = "btnAlignRight";
 			this.btnAlignRight.Size = new System.Drawing.Size(23, 22);
@@ -1443,7 +1443,7 @@ namespace WordPad
 			// btnBullets
 			// 
 			this.btnBullets.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.btnBullets.Image = ((System.Drawing.Image)(Resources.GetObject("btnBullets.Image")));
+			this.btnBullets.Image = ((System.Drawing.Image)(resources.GetObject("btnBullets.Image")));
 			this.btnBullets.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnBullets.Name = "btnBullets";
 			this.btnBullets.Size = new System.Drawing.Size(23, 22);
@@ -1489,7 +1489,7 @@ namespace WordPad
 			this.Controls.Add(this.toolbar);
 			this.Controls.Add(this.statusbar);
 			this.Controls.Add(this.menuBar);
-			this.Icon = ((System.Drawing.Icon)(Resources.GetObject("$this.Icon")));
+			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.MainMenuStrip = this.menuBar;
 			this.Name = "Wordpad";
 			this.Text = "Document";
