@@ -117,7 +117,7 @@ namespace WordPad
 			fontsize = 10;
 		}
 		
-		private void Form1_Load(object sender, System.EventArgs e)
+		private void Wordpad_Load(object sender, System.EventArgs e)
 		{
 			this.Text = filename + " - WordPad";
 			foreach (System.Drawing.FontFamily font in Fonts.Families)
@@ -1494,7 +1494,7 @@ namespace WordPad
 			this.Name = "Wordpad";
 			this.Text = "Document";
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Wordpad_FormClosing);
-			this.Load += new System.EventHandler(this.Form1_Load);
+			this.Load += new System.EventHandler(this.Wordpad_Load);
 			this.menuBar.ResumeLayout(false);
 			this.menuBar.PerformLayout();
 			this.statusbar.ResumeLayout(false);
